@@ -1,0 +1,26 @@
+/// <summary>
+/// Represents the state of the character.
+/// </summary>
+public enum UNITSTATE
+{
+    IDLE,                   // CHARACTER STILL NOT MOVING.
+    WALK,                   // CHARACTER MOVING HORIZONTAL AND VERTICAL.
+    JUMPING,                // CHARACTER JUMPING.
+    LAND,                   // CHARACTER ON LAND AFTER A JUMP.
+    JUMPKICK,               // CHARACTER CURRENTLY DOING A KICK WHILE JUMPING IN THE AIR.
+    PUNCH,                  // CHARACTER CURRENTLY DOING A PUNCH.
+    KICK,                   // CHARACTER CURRENTLY DOING A KICK.
+    ATTACK,                 // CHARACTER ATTACKING.
+    DEFEND,                 // CHARACTER DEFENDING.
+    HIT,                    // CHARACTER GETTING HIT.
+    DEATH,                  // CHARACTER DEAD BODY.
+    THROW,                  // CHARACTER THROWS AN OBJECT OR GRAPPLE.
+    PICKUPITEM,             // CHARACTER PICKUP ITEMS.
+    KNOCKDOWN,              // CHARACTER KNOCKDOWN.
+    KNOCKDOWNGROUNDED,      // CHARACTER GROUNDED WHILE KNOCKED DOWN.
+    GROUNDPUNCH,            // CHARACTER GROUNDPUNCH WHILE KNOCKED DOWN.
+    GROUNDKICK,             // CHARACTER GROUNDKICK WHILE KNOCKED DOWN.
+    GROUNDHIT,              // CHARACTER GROUNDHIT WHILE KNOCKED DOWN.
+    STANDUP,                // CHARACTER STANDING UP TO DEFEND OR DO AN ATTACK.
+    USEWEAPON               // CHARACTER USE A WEAPON.
+}
