@@ -1,0 +1,61 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The engine's state is static: these tests are in one class, so they run one after another.
+public class ScreenFaderTests
+{
+    static ScreenFader Play(string graphic, string nextLevelName)
+    {
+        Engine.Reset();
+        var splash = new GameObject();
+        if (graphic == "Image") splash.AddComponent<Image>();
+        else splash.AddComponent<Text>().color = new Color32(200, 100, 50, 255);
+        var fader = splash.AddComponent<ScreenFader>();
+        fader.nextLevelName = nextLevelName;
+        splash.SendMessage("Awake");
+        return fader;
+    }
+
+    static Color ColorOf(ScreenFader fader) =>
+        fader.GetComponent<Image>() ? fader.GetComponent<Image>().color : fader.GetComponent<Text>().color;
+
+    static void Run(ScreenFader fader, float until)
+    {
+        while (Time.time < until)
+        {
+            Engine.Frame(1f / 60f);
+            var c = ColorOf(fader);
+            if (fader.GetComponent<Text>())
+                Assert.Equal(((Color32)new Color(c.r, c.g, c.b, 1f)), new Color32(200, 100, 50, 255));
+        }
+    }
+
+    [Theory]
+    [InlineData("Image")]
+    [InlineData("Text")]
+    public void ShowsTheLogoThenFadesOutAndLoadsTheNextLevel(string graphic)
+    {
+        var fader = Play(graphic, "MainMenu");
+        Assert.Equal(0f, ColorOf(fader).a);
+
+        Run(fader, fader.showLogoDelay - 0.1f);
+        Assert.Equal(1f, ColorOf(fader).a);
+        Assert.Null(Application.loadedLevelName);
+
+        Run(fader, fader.showLogoDelay + 1f);
+        Assert.True(ColorOf(fader).a <= 0.01f);
+        Assert.Equal("MainMenu", Application.loadedLevelName);
+    }
+
+    [Theory]
+    [InlineData(null)]
+    [InlineData("")]
+    public void WithNoNextLevelFadesOutAndLoadsNothing(string nextLevelName)
+    {
+        var fader = Play("Image", nextLevelName);
+        Run(fader, fader.showLogoDelay + 1f);
+        Assert.True(ColorOf(fader).a <= 0.01f);
+        Assert.Null(Application.loadedLevelName);
+    }
+}
