@@ -11,7 +11,7 @@ else splash.AddComponent<Image>();
 splash.AddComponent<ScreenFader>().nextLevelName = args.Length > 1 ? args[1] : null;
 splash.SendMessage("Awake");
 
-float Alpha() => isText ? splash.GetComponent<Text>().color.a : splash.GetComponent<Image>().color.a;
+float Alpha() => splash.GetComponent<Graphic>().color.a;
 for (int frame = 0; Application.loadedLevelName == null && Time.time < 15f; frame++)
 {
     if (frame % 15 == 0) Console.WriteLine($"time {Time.time:0.00} s, alpha {Alpha():0.00}");

@@ -17,17 +17,18 @@ public class ScreenFaderTests
         return fader;
     }
 
-    static Color ColorOf(ScreenFader fader) =>
-        fader.GetComponent<Image>() ? fader.GetComponent<Image>().color : fader.GetComponent<Text>().color;
+    static Color ColorOf(ScreenFader fader) => fader.GetComponent<Graphic>().color;
 
     static void Run(ScreenFader fader, float until)
     {
         while (Time.time < until)
         {
             Engine.Frame(1f / 60f);
-            var c = ColorOf(fader);
             if (fader.GetComponent<Text>())
-                Assert.Equal(((Color32)new Color(c.r, c.g, c.b, 1f)), new Color32(200, 100, 50, 255));
+            {
+                var c = ColorOf(fader);
+                Assert.Equal(new Color32(200, 100, 50, 255), (Color32)new Color(c.r, c.g, c.b, 1f));
+            }
         }
     }
 
