@@ -44,11 +44,11 @@ public class ScreenFader : MonoBehaviour {
             //no transparency
             if (up == true)
             {
-                image.color = Color32.Lerp(image.color, colorBlack, fadeSpeed * Time.time);
+                image.color = Color.Lerp(image.color, colorBlack, fadeSpeed * Time.deltaTime);
             }
             else //with transparency
             {
-                image.color = Color32.Lerp(image.color, colorWhite, fadeSpeed * Time.time);
+                image.color = Color.Lerp(image.color, colorWhite, fadeSpeed * Time.deltaTime);
                 if (image.color.a <= 0.01f && nextLevelName != null && !nextLevelName.Equals(string.Empty))
                     Application.LoadLevel(nextLevelName);
             }
@@ -59,11 +59,11 @@ public class ScreenFader : MonoBehaviour {
             //no transparency
             if (up == true)
             {
-                text.color = Color32.Lerp(text.color, new Color(text.color.r, text.color.g, text.color.b, 1f), fadeSpeed * Time.time);
+                text.color = Color.Lerp(text.color, new Color(text.color.r, text.color.g, text.color.b, 1f), fadeSpeed * Time.deltaTime);
             }
             else //with transparency
             {
-                text.color = Color32.Lerp(text.color, new Color(text.color.r, text.color.g, text.color.b, 0f), fadeSpeed * Time.time);
+                text.color = Color.Lerp(text.color, new Color(text.color.r, text.color.g, text.color.b, 0f), fadeSpeed * Time.deltaTime);
                 if (text.color.a <= 0.01f && nextLevelName != null && !nextLevelName.Equals(string.Empty))
                     Application.LoadLevel(nextLevelName);
             }

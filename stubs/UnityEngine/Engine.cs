@@ -6,6 +6,7 @@ namespace UnityEngine
     public static class Time
     {
         public static float time { get; internal set; }
+        public static float deltaTime { get; internal set; }
     }
 
     public static class Application
@@ -27,13 +28,14 @@ namespace UnityEngine
         {
             behaviours.Clear();
             invokes.Clear();
-            Time.time = 0f;
+            Time.time = Time.deltaTime = 0f;
             Application.LoadLevel(null);
         }
 
         // One frame: game time moves on, the Invoke calls that are due run, then Update is sent.
         public static void Frame(float deltaTime)
         {
+            Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             foreach (var invoke in invokes.FindAll(i => i.due <= Time.time))
             {
