@@ -12,15 +12,15 @@ public class ScreenFader : MonoBehaviour {
     public float fadeSpeed = 1.5f;
     public float showLogoDelay = 5f; //5s
 
-    Color32 colorWhite = new Color32(255, 255, 255, 0);
-    Color32 colorBlack = new Color32(255, 255, 255, 255);
+    Color32 colorTransparent = new Color32(255, 255, 255, 0);
+    Color32 colorOpaque = new Color32(255, 255, 255, 255);
     bool up = true;
 
 	void Awake () {
         if (GetComponent<Image>())
         {
             image = GetComponent<Image>();
-            image.color = colorWhite;
+            image.color = colorTransparent;
             isImage = true;
         }
 
@@ -44,11 +44,11 @@ public class ScreenFader : MonoBehaviour {
             //no transparency
             if (up == true)
             {
-                image.color = Color.Lerp(image.color, colorBlack, fadeSpeed * Time.deltaTime);
+                image.color = Color.Lerp(image.color, colorOpaque, fadeSpeed * Time.deltaTime);
             }
             else //with transparency
             {
-                image.color = Color.Lerp(image.color, colorWhite, fadeSpeed * Time.deltaTime);
+                image.color = Color.Lerp(image.color, colorTransparent, fadeSpeed * Time.deltaTime);
                 if (image.color.a <= 0.01f && nextLevelName != null && !nextLevelName.Equals(string.Empty))
                     Application.LoadLevel(nextLevelName);
             }
